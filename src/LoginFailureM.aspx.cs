@@ -26,9 +26,9 @@ public partial class LoginFailureM : FT.BasePage
 
                 LHFUC.LoadFile("../Files/LoginFAQM.htm", "LOGINFAQM");
                 hlkBackUp.Text = "Back";
-                hlkBackUp.NavigateUrl = Request.UrlReferrer.AbsoluteUri;
+                hlkBackUp.NavigateUrl = Request.UrlReferrer?.AbsoluteUri;
                 hlkBackDown.Text = "Back";
-                hlkBackDown.NavigateUrl = Request.UrlReferrer.AbsoluteUri;
+                hlkBackDown.NavigateUrl = Request.UrlReferrer?.AbsoluteUri;
 
             }
         }
